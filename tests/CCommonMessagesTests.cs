@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Resources;
 using Telviro.Common.Base.Utils;
 using Telviro.Common.Components.CommonMessages;
