@@ -1,5 +1,4 @@
 using System;
-using Telviro.Common.Components.CommonMessages;
 using Telviro.Common.Components.Messages;
 
 namespace Telviro.Common.Components.CommonMessages.Example

@@ -1,7 +1,6 @@
 using System;
 using System.Resources;
 using Telviro.Common.Base.Utils;
-using Telviro.Common.Components.CommonMessages;
 using Telviro.Common.Components.Messages;
 using Telviro.Interfaces.Common.Base.Utils;
 using Xunit;
